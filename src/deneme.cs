@@ -12,7 +12,7 @@ public class deneme : MonoBehaviour {
 	public Texture2D sol_texture2;
 	public bool hangi_taraf=false;
 	public int hangi_araba;
-	public Transform[] kamera_transform=new Transform[4];
+	public Transform[] kamera_transform=new Transform[5];
 	public GameObject kamera;
 	Vector3 hedef;
 	simdiki_araba script;
