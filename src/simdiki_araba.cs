@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class simdiki_araba : MonoBehaviour {
+	public int araba_no=1;
+}
